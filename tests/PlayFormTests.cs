@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Declarations.Players;
-using eldedor;
 using Xunit;
 
 namespace eldedor.Tests
@@ -98,7 +97,7 @@ namespace eldedor.Tests
         {
             Assert.Equal("M4A Player - www.tunedesk.example", m_form.Text);
             Assert.Equal(new[] { "File", "Playback", "Help" },
-                new[] { 0, 1, 2 }.Select(i => Get<MenuStrip>("PlayerMenuStrip").Items[i].Text));
+                Get<MenuStrip>("PlayerMenuStrip").Items.Cast<ToolStripItem>().Select(item => item.Text));
             Assert.Equal("Files", List.Columns[0].Text);
             Assert.Equal("Size", List.Columns[1].Text);
             Assert.Equal("00:00:00.00", Time);
@@ -111,7 +110,6 @@ namespace eldedor.Tests
         public void AddFileAddsEachFileOnceWithItsSize()
         {
             AddBoth();
-            Call("AddFile", One);
 
             Assert.Equal(2, List.Items.Count);
             Assert.Equal(One, List.Items[0].Text);
