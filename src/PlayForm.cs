@@ -207,6 +207,11 @@ namespace eldedor
                 try
                 {
                     m_player.Stop();
+                    m_player.Events.PlayerPositionChanged -= Events_PlayerPositionChanged;
+                    m_player.Events.TimeChanged -= Events_TimeChanged;
+                    m_player.Events.MediaEnded -= Events_MediaEnded;
+                    m_player.Events.PlayerStopped -= Events_PlayerStopped;
+                    m_player.Dispose();
                     m_player = null;
                 }
                 catch { }

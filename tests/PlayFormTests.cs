@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Declarations.Events;
 using Declarations.Players;
 using Xunit;
 
@@ -90,6 +91,16 @@ namespace eldedor.Tests
         private Boolean Ended()
         {
             return Get<PictureBox>("PlayPictureBox").Visible && Time != "00:00:00.00" && Time == Get<Label>("durationLabel").Text;
+        }
+
+        /// <summary>
+        /// A freed player has released its libvlc player and holds none of the form's handlers.
+        /// </summary>
+        private static Boolean Released(IDiskPlayer player)
+        {
+            Object vlcPlayer = player.GetType().GetField("m_player", Private).GetValue(player);
+            return (IntPtr)vlcPlayer.GetType().GetProperty("NativeReference").GetValue(vlcPlayer) == IntPtr.Zero
+                && typeof(IMediaPlayerEvents).GetEvents().All(e => player.GetType().GetField(e.Name, Private).GetValue(player) == null);
         }
 
         [Fact]
@@ -198,7 +209,7 @@ namespace eldedor.Tests
 
             Assert.Equal("two.m4a", m_form.Text);
             Assert.NotSame(first, Player);
-            Assert.False(first.IsPlaying);
+            Assert.True(Released(first));
         }
 
         [Fact]
@@ -207,10 +218,12 @@ namespace eldedor.Tests
             AddBoth();
             PlayUntilPlaying();
             Assert.True(WaitFor(() => Time != "00:00:00.00" && Bar.Value > 0));
+            IDiskPlayer player = Player;
 
             Key('s');
 
             Assert.Null(Player);
+            Assert.True(Released(player));
             Assert.Equal("M4A Player - www.tunedesk.example", m_form.Text);
             Assert.Equal("00:00:00.00", Time);
             Assert.Equal("00:00:00.00", Get<Label>("durationLabel").Text);
@@ -251,7 +264,7 @@ namespace eldedor.Tests
         {
             AddBoth();
             PlayUntilPlaying();
-            Assert.True(WaitFor(() => Player.Volume >= 0));
+            Assert.True(WaitFor(() => Player.Volume >= 0 && Time != "00:00:00.00"));
             Int32 volume = Player.Volume;
 
             Key('-');

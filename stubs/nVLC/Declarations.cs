@@ -87,7 +87,7 @@ namespace Declarations.Media
 
 namespace Declarations.Players
 {
-    public interface IDiskPlayer
+    public interface IDiskPlayer : IDisposable
     {
         Events.IMediaPlayerEvents Events { get; }
         IDeinterlaceFilter Deinterlace { get; }

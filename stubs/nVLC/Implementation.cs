@@ -96,6 +96,7 @@ namespace Implementation
 
         public void Stop() { m_player.Stop(); }
         public void ToggleMute() { m_player.ToggleMute(); }
+        public void Dispose() { m_player.Dispose(); }
     }
 
     internal class MediaFromFile : IMediaFromFile, IMediaEvents
