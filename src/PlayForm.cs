@@ -28,7 +28,7 @@ namespace eldedor
             {
                 string[] options = new string[]
                 {
-                    "-I", "dumy",
+                    "-I", "dummy",
                     "--ignore-config",
                     "--no-osd",
                     "--no-sub-autodetect-file",
